@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace Générateur_de_Code_Barres
+{
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            // Installation is attempted only when both font files are absent. If either one
+            // exists, this whole step is skipped.
+            if (!File.Exists(@"C:\Windows\Fonts\Code39-hoch-Logitogo.ttf") && !File.Exists(@"C:\Windows\Fonts\Code39-Logitogo.ttf"))
+            {
+                try
+                {
+                    // Overwrite is true. Any failure, such as lacking write rights to the Windows
+                    // font folder, falls to the catch below, and startup continues.
+                    File.Copy(Application.StartupPath + @"\Code39-hoch-Logitogo.ttf", @"C:\Windows\Fonts\Code39-hoch-Logitogo.ttf", true);
+                    File.Copy(Application.StartupPath + @"\Code39-Logitogo.ttf", @"C:\Windows\Fonts\Code39-Logitogo.ttf", true);
+
+                    // The machine restarts immediately only on Yes. No and Cancel both continue
+                    // into the application.
+                    if (DialogResult.Yes == MessageBox.Show("Un redémarrage de l'ordinateur est nécessaire pour valider les modifications.\nRedémarer maintenant ?", "Mise à jour", MessageBoxButtons.YesNoCancel))
+                        System.Diagnostics.Process.Start("shutdown.exe", "-r -t 0");
+                }
+                catch
+                {
+                    MessageBox.Show("Des polices manquantes ne sont pas installées sur l'ordinateur.\nLancer l'application en mode Administrateur pour les installer.");
+                }
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// Each Parent gets its own Parent.conf next to the executable. Object is the section name
+        /// and Propertie is the key.
+        /// </summary>
+        public static string LoadPropertie(string Parent, string Object, string Propertie)
+        {
+            IniParser.Ini I = new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf");
+
+            return I.Read(Object, Propertie);
+        }
+
+        public static void SavePropertie(string Parent, string Object, string Propertie, string Value)
+        {
+            IniParser.Ini I = new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf");
+
+            I.Write(Object, Propertie, Value);
+        }
+
+        public static void GenerateBarCode(string File, string Code, int IndexInPage)
+        {
+        }
+
+        /// <summary>
+        /// Four labels per row, and rows are odd-numbered. This relies on a comma decimal
+        /// separator. For example, index 5 gives 2.25, so ROW=3 and COL=1. Index 4 gives "2,00", so
+        /// Test drops to 1, ROW=1 and COL=4.
+        /// </summary>
+        public static void GetRawColumn(int IndexInPage, out int ROW, out int COL)
+        {
+            float Test = (float)IndexInPage / 4 + 1.0F;
+            if (Test.ToString("0.00").Split(',')[1] == "00") Test -= 1.0F;
+            ROW = (int)Test + ((int)Test - 1);
+            switch (((float)IndexInPage / 4).ToString(".00").Split(',')[1])
+            {
+                case "25": COL = 1; break;
+                case "50": COL = 2; break;
+                case "75": COL = 3; break;
+                case "00": COL = 4; break;
+                default: COL = 1; break;
+            }
+        }
+
+        /// <summary>
+        /// Spreadsheet-style letters, 1-based. For example, 28 gives mod 1 ('B'), then div 1 gives
+        /// 'A', so the result is "AB". Zero or a negative number returns an empty string.
+        /// </summary>
+        public static string ColumnIndexToColumnLetter(int colIndex)
+        {
+            int div = colIndex;
+            string colLetter = String.Empty;
+            int mod = 0;
+
+            while (div > 0)
+            {
+                mod = (div - 1) % 26;
+                colLetter = (char)(65 + mod) + colLetter;
+                div = (int)((div - mod) / 26);
+            }
+
+            return colLetter;
+        }
+    }
+}
