@@ -195,6 +195,7 @@ namespace Générateur_de_Code_Barres
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Générer une suite d\'étiquettes";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GenSuit_FormClosing);
+            this.Load += new System.EventHandler(this.GenSuit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.nudStart)).EndInit();
             this.gbMetaData.ResumeLayout(false);
             this.gbMetaData.PerformLayout();

@@ -74,19 +74,23 @@ namespace Générateur_de_Code_Barres
             tPrefix.Text = Program.LoadPropertie("GenSuit", "tPrefix", "Text");
             tSufix.Text = Program.LoadPropertie("GenSuit", "tSufix", "Text");
             decimal Start;
-            decimal.TryParse(Program.LoadPropertie("GenSuit", "nudStart", "Value"), out Start);
             decimal Stop;
-            decimal.TryParse(Program.LoadPropertie("GenSuit", "nudStop", "Value"), out Stop);
-            // The NumericUpDown only accepts values from 1 to 9999. A missing entry parses to 0,
-            // which is outside that range, so the stored values must already be in it.
-            nudStart.Value = Start;
-            nudStop.Value = Stop;
+            // The NumericUpDown only accepts values from 1 to 9999. A missing entry does not
+            // parse, so it leaves the designer's 1; a stored value was saved from the same range.
+            if (decimal.TryParse(Program.LoadPropertie("GenSuit", "nudStart", "Value"), out Start))
+                nudStart.Value = Start;
+            if (decimal.TryParse(Program.LoadPropertie("GenSuit", "nudStop", "Value"), out Stop))
+                nudStop.Value = Stop;
         }
 
         private void SaveForm()
         {
             Program.SavePropertie("GenSuit", "this", "Location.X", Location.X.ToString());
             Program.SavePropertie("GenSuit", "this", "Location.Y", Location.Y.ToString());
+            Program.SavePropertie("GenSuit", "tPrefix", "Text", tPrefix.Text);
+            Program.SavePropertie("GenSuit", "tSufix", "Text", tSufix.Text);
+            Program.SavePropertie("GenSuit", "nudStart", "Value", nudStart.Value.ToString());
+            Program.SavePropertie("GenSuit", "nudStop", "Value", nudStop.Value.ToString());
         }
 
         /// <summary>
@@ -99,12 +103,29 @@ namespace Générateur_de_Code_Barres
         }
 
         /// <summary>
-        /// Only the window position is saved. The prefix, suffix and range fields are read in
-        /// UpdateForm but not written here.
+        /// Saves the window position with the prefix, suffix and range fields that UpdateForm
+        /// reads back.
         /// </summary>
         private void GenSuit_FormClosing(object sender, FormClosingEventArgs e)
         {
             SaveForm();
+        }
+
+        private void GenSuit_Load(object sender, EventArgs e)
+        {
+            UpdateForm();
+        }
+
+        /// <summary>
+        /// Each number from Début to Fin makes the code Préfixe + number + Sufixe, placed at
+        /// indexes 1, 2, 3 … of the label sheet. A Début above Fin makes no label.
+        /// </summary>
+        private void bGenerate_Click(object sender, EventArgs e)
+        {
+            int IndexInPage = 1;
+            for (int Number = (int)nudStart.Value; Number <= (int)nudStop.Value; Number++)
+                Program.GenerateBarCode(Application.StartupPath + @"\Etiquettes.xlsx", tPrefix.Text + Number + tSufix.Text, IndexInPage++);
+            Close();
         }
     }
 }

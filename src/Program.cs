@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using OfficeOpenXml;
 
 namespace Générateur_de_Code_Barres
 {
@@ -9,9 +10,9 @@ namespace Générateur_de_Code_Barres
         [STAThread]
         private static void Main()
         {
-            // Installation is attempted only when both font files are absent. If either one
-            // exists, this whole step is skipped.
-            if (!File.Exists(@"C:\Windows\Fonts\Code39-hoch-Logitogo.ttf") && !File.Exists(@"C:\Windows\Fonts\Code39-Logitogo.ttf"))
+            // Installation is attempted when either font file is absent. Only when both exist is
+            // this whole step skipped.
+            if (!File.Exists(@"C:\Windows\Fonts\Code39-hoch-Logitogo.ttf") || !File.Exists(@"C:\Windows\Fonts\Code39-Logitogo.ttf"))
             {
                 try
                 {
@@ -54,21 +55,41 @@ namespace Générateur_de_Code_Barres
             I.Write(Object, Propertie, Value);
         }
 
+        /// <summary>
+        /// Writes "*Code*" (Code 39's start and stop characters) in the barcode font into the cell
+        /// that GetRawColumn gives, on the workbook's first worksheet. Index 1 starts the workbook
+        /// anew, so each run replaces the previous sheet.
+        /// </summary>
         public static void GenerateBarCode(string File, string Code, int IndexInPage)
         {
+            FileInfo Info = new FileInfo(File);
+            if (IndexInPage == 1 && Info.Exists)
+                Info.Delete();
+
+            using (ExcelPackage Package = new ExcelPackage(Info))
+            {
+                ExcelWorksheet Sheet = Package.Workbook.Worksheets.Count == 0 ? Package.Workbook.Worksheets.Add("Etiquettes") : Package.Workbook.Worksheets[1];
+                int ROW;
+                int COL;
+                GetRawColumn(IndexInPage, out ROW, out COL);
+                ExcelRange Cell = Sheet.Cells[ColumnIndexToColumnLetter(COL) + ROW];
+                Cell.Value = "*" + Code + "*";
+                Cell.Style.Font.Name = "Code39-Logitogo";
+                Package.Save();
+            }
         }
 
         /// <summary>
-        /// Four labels per row, and rows are odd-numbered. This relies on a comma decimal
-        /// separator. For example, index 5 gives 2.25, so ROW=3 and COL=1. Index 4 gives "2,00", so
-        /// Test drops to 1, ROW=1 and COL=4.
+        /// Four labels per row, and rows are odd-numbered. The fraction is split on a comma or a
+        /// point, so either decimal separator gives the same result. For example, index 5 gives
+        /// 2.25, so ROW=3 and COL=1. Index 4 gives "2,00", so Test drops to 1, ROW=1 and COL=4.
         /// </summary>
         public static void GetRawColumn(int IndexInPage, out int ROW, out int COL)
         {
             float Test = (float)IndexInPage / 4 + 1.0F;
-            if (Test.ToString("0.00").Split(',')[1] == "00") Test -= 1.0F;
+            if (Test.ToString("0.00").Split(',', '.')[1] == "00") Test -= 1.0F;
             ROW = (int)Test + ((int)Test - 1);
-            switch (((float)IndexInPage / 4).ToString(".00").Split(',')[1])
+            switch (((float)IndexInPage / 4).ToString(".00").Split(',', '.')[1])
             {
                 case "25": COL = 1; break;
                 case "50": COL = 2; break;
