@@ -72,14 +72,16 @@ namespace Générateur_de_Code_Barres
         }
 
         /// <summary>
-        /// The menu is hidden while the modal dialog runs. ShowDialog blocks until it closes, then
-        /// the menu reappears. The same pattern is used for the list and single-label buttons.
+        /// The menu is hidden while the modal dialog runs. ShowDialog blocks until it closes; a form
+        /// shown that way is not disposed on closing, so it is disposed here, then the menu
+        /// reappears. The same pattern is used for the list and single-label buttons.
         /// </summary>
         private void bGenSuit_Click(object sender, EventArgs e)
         {
             Hide();
             GenSuit F = new GenSuit();
             F.ShowDialog();
+            F.Dispose();
             Show();
         }
 
@@ -88,6 +90,7 @@ namespace Générateur_de_Code_Barres
             Hide();
             GenList F = new GenList();
             F.ShowDialog();
+            F.Dispose();
             Show();
         }
 
@@ -96,6 +99,7 @@ namespace Générateur_de_Code_Barres
             Hide();
             GenOnce F = new GenOnce();
             F.ShowDialog();
+            F.Dispose();
             Show();
         }
     }
