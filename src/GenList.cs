@@ -50,8 +50,7 @@ namespace Générateur_de_Code_Barres
             int.TryParse(Program.LoadPropertie("GenList", "this", "Location.X"), out X);
             int Y;
             int.TryParse(Program.LoadPropertie("GenList", "this", "Location.Y"), out Y);
-            Point Pos = new Point(X, Y);
-            Location = Pos;
+            Location = new Point(X, Y);
         }
 
         private void SaveForm()

@@ -52,8 +52,7 @@ namespace Générateur_de_Code_Barres
             int.TryParse(Program.LoadPropertie("GenOnce", "this", "Location.X"), out X);
             int Y;
             int.TryParse(Program.LoadPropertie("GenOnce", "this", "Location.Y"), out Y);
-            Point Pos = new Point(X, Y);
-            Location = Pos;
+            Location = new Point(X, Y);
         }
 
         private void SaveForm()

@@ -68,8 +68,7 @@ namespace Générateur_de_Code_Barres
             int.TryParse(Program.LoadPropertie("GenSuit", "this", "Location.X"), out X);
             int Y;
             int.TryParse(Program.LoadPropertie("GenSuit", "this", "Location.Y"), out Y);
-            Point Pos = new Point(X, Y);
-            Location = Pos;
+            Location = new Point(X, Y);
 
             tPrefix.Text = Program.LoadPropertie("GenSuit", "tPrefix", "Text");
             tSufix.Text = Program.LoadPropertie("GenSuit", "tSufix", "Text");

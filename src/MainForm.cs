@@ -48,8 +48,7 @@ namespace Générateur_de_Code_Barres
             int.TryParse(Program.LoadPropertie("MainForm", "this", "Location.X"), out X);
             int Y;
             int.TryParse(Program.LoadPropertie("MainForm", "this", "Location.Y"), out Y);
-            Point Pos = new Point(X, Y);
-            Location = Pos;
+            Location = new Point(X, Y);
         }
 
         private void SaveForm()

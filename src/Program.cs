@@ -43,16 +43,12 @@ namespace Générateur_de_Code_Barres
         /// </summary>
         public static string LoadPropertie(string Parent, string Object, string Propertie)
         {
-            IniParser.Ini I = new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf");
-
-            return I.Read(Object, Propertie);
+            return new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf").Read(Object, Propertie);
         }
 
         public static void SavePropertie(string Parent, string Object, string Propertie, string Value)
         {
-            IniParser.Ini I = new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf");
-
-            I.Write(Object, Propertie, Value);
+            new IniParser.Ini(Application.StartupPath + @"\" + Parent + ".conf").Write(Object, Propertie, Value);
         }
 
         /// <summary>
