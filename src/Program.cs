@@ -109,7 +109,7 @@ namespace Générateur_de_Code_Barres
             {
                 mod = (div - 1) % 26;
                 colLetter = (char)(65 + mod) + colLetter;
-                div = (int)((div - mod) / 26);
+                div = (div - mod) / 26;
             }
 
             return colLetter;
