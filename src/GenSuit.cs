@@ -20,7 +20,6 @@ namespace Générateur_de_Code_Barres
         }
 
         public GenSuit()
-            : base()
         {
             InitializeComponent();
         }

@@ -16,7 +16,6 @@ namespace Générateur_de_Code_Barres
         }
 
         public MainForm()
-            : base()
         {
             InitializeComponent();
         }
